@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// let the operator or invoker it names be stripped again.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The methods come in groups of three per listed type, a truth test, an equality and an
