@@ -1,0 +1,10 @@
+// Stand-in for the engine's mark (UnityEngine.Scripting.Preserve) that keeps a class or method
+// through managed code stripping. Here it only marks what the example looks up.
+using System;
+
+namespace UnityEngine.Scripting
+{
+    public class PreserveAttribute : Attribute
+    {
+    }
+}
