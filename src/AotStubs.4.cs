@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // The operator call has to appear directly in compiled code for the stripper and the
             // ahead-of-time compiler to keep it. Reflection alone does not pin it. Unity's != is
             // user-defined on UnityEngine.Object, so this line binds to that operator, not to a
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // This binds to UnityEngine.Object's implicit conversion to bool, the operator behind
             // a visual script's truth test on a component. For the null reference here it yields
             // false.
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // With both operands null, Unity's equality yields true. The value is discarded, so
             // the result has no bearing on what gets preserved.
             bool aotStubRet = arg0 == arg1;
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Here both null operands give false. As with the other stubs, only the fact that the
             // operator is compiled matters.
             bool aotStubRet = arg0 != arg1;
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Unity's bool conversion also yields false for an object that has been destroyed but
             // is still referenced. That is why scripts need this operator and not a reference null
             // check.
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Unity's == also treats a destroyed object as equal to null. The operator kept here
             // must therefore be Unity's overload, with UnityEngine.Object operands, and not object
             // equality.
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Unity's != is the negation of its == for the same pair, including the
             // destroyed-object case. Both operators are pinned separately because scripts can call
             // either one directly.
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Even where a type declares no operators of its own, the inherited UnityEngine.Object
             // operator is what scripts resolve. So the stub still pins that one.
             bool aotStubRet = arg0;
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Conversion to bool takes a single operand, so only arg0 is declared. The equality
             // stubs need two.
             bool aotStubRet = arg0;
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Operand order does not matter for the null case here, since both sides are null.
             bool aotStubRet = arg0 == arg1;
 
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // The local has to be typed as UnityEngine.Object. A component-typed local would still
             // bind to the same operator, but it would no longer match the invoker's generic
             // arguments in the next step.
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Assigning the conversion result to a bool local is what forces the implicit operator
             // call. An unused expression statement of this form would not compile in C#.
             bool aotStubRet = arg0;
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Equality is written as an expression assigned to a local for the same reason: C#
             // rejects a bare comparison as a statement.
             bool aotStubRet = arg0 == arg1;
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Mesh-effect components follow the same pattern. Their truth test is the inherited
             // UnityEngine.Object conversion, pinned here under this type's name.
             bool aotStubRet = arg0;
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -538,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // conversion and the same invoker shape as the UI components.
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -682,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -696,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // With two null operands this evaluates to true. A scene without an event system in it
             // still compares equal to null through this operator.
             bool aotStubRet = arg0 == arg1;
@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -756,7 +756,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -770,7 +770,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -784,7 +784,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -799,7 +799,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // operands to choose the operator.
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -813,7 +813,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -827,7 +827,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             bool aotStubRet = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -840,7 +840,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // The local's name and its value are irrelevant. Renaming it does not change what is
             // preserved, but changing its type does.
             bool aotStubRet = arg0;
@@ -856,7 +856,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            #pragma warning suppress 0219
+            #pragma warning disable 0219
             // Both operands are null, so Unity's == returns true. Nothing reads the result.
             bool aotStubRet = arg0 == arg1;
 
