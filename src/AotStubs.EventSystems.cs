@@ -20,9 +20,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool r = arg0 != arg1;
             // The null passed to the constructor never reaches a live call here; the invoker is
             // created only so its type and methods get compiled.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -35,12 +35,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Building the invoker with the exact generic arguments <Object, bool> is what makes
             // the ahead-of-time compiler emit that closed generic type; a graph node with a
             // different argument shape would need its own stub.
-            StaticFunctionInvoker<UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Both Invoke overloads are called so that the typed path and the parameterless
             // fallback path are each compiled in; dropping either can leave a graph failing at
             // runtime on one of them.
-            o0.Invoke(null, arg0);
-            o0.Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Equality between two nulls is true under UnityEngine.Object's overload, but r is
             // never read, so the value does not matter.
             bool r = arg0 == arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 != arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
             UnityEngine.Object arg0 = null;
             bool r = arg0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 == arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 != arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit() {
             UnityEngine.Object arg0 = null;
             bool r = arg0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 == arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -126,18 +126,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 != arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit() {
             UnityEngine.Object arg0 = null;
             bool r = arg0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 == arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -155,18 +155,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 != arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit() {
             UnityEngine.Object arg0 = null;
             bool r = arg0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 == arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 != arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit() {
             UnityEngine.Object arg0 = null;
             bool r = arg0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -207,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 == arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool r = arg0 != arg1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, arg0, arg1);
-            o0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
