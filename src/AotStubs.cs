@@ -25,13 +25,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type arguments (one Object parameter, bool return) must match the operator's
 			// signature. The ahead-of-time compiler then generates this closed generic type, which
 			// reflection alone could not create at runtime.
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// This call references the Invoke overload that takes the argument directly. Both
 			// overloads are referenced so that neither is stripped.
-			i.Invoke(null, o0);
+			invoker.Invoke(null, o0);
 			// This references the Invoke overload without the argument, which is a separate method
 			// from the one above.
-			i.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -50,11 +50,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// There are two Object type arguments, one for each operand, and bool for the result.
 			// This must stay in step with the operator's signature, or the instantiation generated
 			// here will not be the one looked up later.
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// Both operands are passed so that the two-argument Invoke overload is referenced.
-			i.Invoke(null, o0, o1);
+			invoker.Invoke(null, o0, o1);
 			// The argument-free overload is referenced too, as in the bool-conversion stubs.
-			i.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -69,9 +69,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This binds to Object's inequality operator for the same reason that `==` binds to
 			// the equality operator above.
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -120,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -152,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -163,9 +163,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -312,9 +312,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -387,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -462,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -551,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -562,9 +562,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -572,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -604,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -615,9 +615,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 == o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object o0 = null;
 			Object o1 = null;
 			_ = o0 != o1;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object o0 = null;
 			_ = (bool)o0;
-			var i = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = o0 == o1;
 			// This uses the same two-Object invoker instantiation as every equality and inequality
 			// stub above.
-			var i = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			i.Invoke(null, o0, o1);
-			i.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 	}
 
